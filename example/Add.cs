@@ -1,0 +1,4 @@
+#:project ../001_MsTestDemoApp/MsTestDemoApp.csproj
+using MsTestDemo.App;
+
+Console.WriteLine(new Calculator().Add(int.Parse(args[0]), int.Parse(args[1])));
